@@ -7,6 +7,9 @@ namespace T3_VB.NET_Theme_Archive
 
         internal virtual System.Windows.Forms.MenuItem MenuItem1 { get; set; }
 
+        [System.Runtime.CompilerServices.AccessedThroughProperty("MenuItem7")]
+        private System.Windows.Forms.MenuItem _MenuItem7;
+
         internal virtual System.Windows.Forms.MenuItem MenuItem7
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -33,6 +36,9 @@ namespace T3_VB.NET_Theme_Archive
 
         internal virtual System.Windows.Forms.MenuItem MenuItem8 { get; set; }
 
+        [System.Runtime.CompilerServices.AccessedThroughProperty("MenuItem9")]
+        private System.Windows.Forms.MenuItem _MenuItem9;
+
         internal virtual System.Windows.Forms.MenuItem MenuItem9
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -56,6 +62,9 @@ namespace T3_VB.NET_Theme_Archive
                 }
             }
         }
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("MenuItem10")]
+        private System.Windows.Forms.MenuItem _MenuItem10;
 
         internal virtual System.Windows.Forms.MenuItem MenuItem10
         {
@@ -83,6 +92,9 @@ namespace T3_VB.NET_Theme_Archive
 
         internal virtual System.Windows.Forms.MenuItem MenuItem11 { get; set; }
 
+        [System.Runtime.CompilerServices.AccessedThroughProperty("MenuItem12")]
+        private System.Windows.Forms.MenuItem _MenuItem12;
+
         internal virtual System.Windows.Forms.MenuItem MenuItem12
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -109,6 +121,9 @@ namespace T3_VB.NET_Theme_Archive
 
         internal virtual System.Windows.Forms.MenuItem MenuItem2 { get; set; }
 
+        [System.Runtime.CompilerServices.AccessedThroughProperty("MenuItem13")]
+        private System.Windows.Forms.MenuItem _MenuItem13;
+
         internal virtual System.Windows.Forms.MenuItem MenuItem13
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -132,6 +147,9 @@ namespace T3_VB.NET_Theme_Archive
                 }
             }
         }
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("MenuItem14")]
+        private System.Windows.Forms.MenuItem _MenuItem14;
 
         internal virtual System.Windows.Forms.MenuItem MenuItem14
         {
@@ -164,6 +182,9 @@ namespace T3_VB.NET_Theme_Archive
         internal virtual System.Windows.Forms.TabPage TabPage1 { get; set; }
 
         internal virtual System.Windows.Forms.GroupBox GroupBox1 { get; set; }
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("ListBox1")]
+        private System.Windows.Forms.ListBox _ListBox1;
 
         internal virtual System.Windows.Forms.ListBox ListBox1
         {
@@ -213,6 +234,9 @@ namespace T3_VB.NET_Theme_Archive
 
         internal virtual System.Windows.Forms.RadioButton RadioButton5 { get; set; }
 
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Button3")]
+        private System.Windows.Forms.Button _Button3;
+
         internal virtual System.Windows.Forms.Button Button3
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -250,6 +274,9 @@ namespace T3_VB.NET_Theme_Archive
         internal virtual System.Windows.Forms.TabPage TabPage4 { get; set; }
 
         internal virtual System.Windows.Forms.GroupBox GroupBox8 { get; set; }
+
+        [System.Runtime.CompilerServices.AccessedThroughProperty("Button4")]
+        private System.Windows.Forms.Button _Button4;
 
         internal virtual System.Windows.Forms.Button Button4
         {

@@ -29,10 +29,6 @@ namespace T3_VB.NET_Theme_Archive
 			}
 		}
 
-		internal virtual MenuItem MenuItem7 { get; set; }
-
-		internal virtual MenuItem MenuItem8 { get; set; }
-
 		[AccessedThroughProperty("TabPage5")]
 		private TabPage _TabPage5;
 

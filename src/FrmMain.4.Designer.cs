@@ -157,5 +157,39 @@ namespace T3_VB.NET_Theme_Archive
                 ProjectData.ClearProjectError();
             }
         }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void MenuItem9_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                using (SaveFileDialog SFD = new SaveFileDialog())
+                {
+                    SFD.AddExtension = true;
+                    SFD.DefaultExt = ".vb";
+                    SFD.Filter = "Visual Basic Files|*.vb";
+                    SFD.FileName = Conversions.ToString(ListBox1.SelectedItem);
+                    SFD.FilterIndex = 1;
+                    SFD.InitialDirectory = My.MyProject.Computer.FileSystem.SpecialDirectories.Desktop;
+                    SFD.Title = "Select The Location To Save This Theme File";
+                    SFD.ValidateNames = true;
+                    if (SFD.ShowDialog() == DialogResult.OK)
+                    {
+                        My.MyProject.Computer.FileSystem.WriteAllText(SFD.FileName, RichTextBox1.Text, false);
+                        NotifyIcon1.BalloonTipIcon = ToolTipIcon.Info;
+                        NotifyIcon1.BalloonTipTitle = "TELMELIX VB Theme Archive";
+                        NotifyIcon1.BalloonTipText = "Theme has been saved";
+                        NotifyIcon1.ShowBalloonTip(1);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                var Exception = ex;
+                Interaction.MsgBox(Exception.Message, MsgBoxStyle.Exclamation, "Exception");
+                ProjectData.ClearProjectError();
+            }
+        }
     }
 }
