@@ -1,7 +1,7 @@
 // Stand-in for the FastColoredTextBox code editor (package FCTB), which is not served here.
 // A plain RichTextBox that shows, selects, copies and wraps the text for real; the editor
-// settings the form sets are kept as values and draw nothing (no highlighting, line numbers,
-// brackets or current-line marker).
+// settings the form sets are kept as values and draw nothing (no highlighting, line numbers or
+// brackets), except CurrentLineColor, which frames the caret's line.
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -34,7 +34,17 @@ namespace FastColoredTextBoxNS
 
         public string CommentPrefix { get; set; }
 
-        public Color CurrentLineColor { get; set; }
+        private Color currentLineColor;
+
+        public Color CurrentLineColor
+        {
+            get { return currentLineColor; }
+            set
+            {
+                currentLineColor = value;
+                Invalidate();
+            }
+        }
 
         public Color DisabledColor { get; set; }
 
@@ -54,6 +64,26 @@ namespace FastColoredTextBoxNS
         public new Color SelectionColor { get; set; }
 
         public int Zoom { get; set; }
+
+        protected override void OnSelectionChanged(System.EventArgs e)
+        {
+            base.OnSelectionChanged(e);
+            Invalidate();
+        }
+
+        protected override void WndProc(ref Message m)
+        {
+            base.WndProc(ref m);
+            if (m.Msg == 0x000F && currentLineColor.A != 0)
+            {
+                int y = GetPositionFromCharIndex(GetFirstCharIndexOfCurrentLine()).Y;
+                using (Graphics graphics = CreateGraphics())
+                using (Pen pen = new Pen(currentLineColor))
+                {
+                    graphics.DrawRectangle(pen, 0, y, ClientSize.Width - 1, Font.Height - 1);
+                }
+            }
+        }
 
         public void BeginInit()
         {
