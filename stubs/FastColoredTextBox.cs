@@ -68,7 +68,11 @@ namespace FastColoredTextBoxNS
         protected override void OnSelectionChanged(System.EventArgs e)
         {
             base.OnSelectionChanged(e);
-            Invalidate();
+            // Only a drawn marker has to follow the caret.
+            if (currentLineColor.A != 0)
+            {
+                Invalidate();
+            }
         }
 
         protected override void WndProc(ref Message m)
