@@ -29,6 +29,7 @@ namespace T3_VB.NET_Theme_Archive
                         {
                             string Theme = My.Resources.Resources.Theme_Base_1_5_0;
                             My.MyProject.Computer.FileSystem.WriteAllText(SFD.FileName, Theme, false);
+                            NotifyIcon1.Visible = true;
                             NotifyIcon1.BalloonTipIcon = ToolTipIcon.Info;
                             NotifyIcon1.BalloonTipTitle = "TELMELIX VB Theme Archive";
                             NotifyIcon1.BalloonTipText = "Theme has been saved";
@@ -52,6 +53,7 @@ namespace T3_VB.NET_Theme_Archive
                         {
                             string Theme = My.Resources.Resources.Theme_Base_1_5_1;
                             My.MyProject.Computer.FileSystem.WriteAllText(SFD.FileName, Theme, false);
+                            NotifyIcon1.Visible = true;
                             NotifyIcon1.BalloonTipIcon = ToolTipIcon.Info;
                             NotifyIcon1.BalloonTipTitle = "TELMELIX VB Theme Archive";
                             NotifyIcon1.BalloonTipText = "Theme has been saved";
@@ -75,6 +77,7 @@ namespace T3_VB.NET_Theme_Archive
                         {
                             string Theme = My.Resources.Resources.Theme_Base_1_5_2;
                             My.MyProject.Computer.FileSystem.WriteAllText(SFD.FileName, Theme, false);
+                            NotifyIcon1.Visible = true;
                             NotifyIcon1.BalloonTipIcon = ToolTipIcon.Info;
                             NotifyIcon1.BalloonTipTitle = "TELMELIX VB Theme Archive";
                             NotifyIcon1.BalloonTipText = "Theme has been saved";
@@ -98,6 +101,7 @@ namespace T3_VB.NET_Theme_Archive
                         {
                             string Theme = My.Resources.Resources.Theme_Base_1_5_3;
                             My.MyProject.Computer.FileSystem.WriteAllText(SFD.FileName, Theme, false);
+                            NotifyIcon1.Visible = true;
                             NotifyIcon1.BalloonTipIcon = ToolTipIcon.Info;
                             NotifyIcon1.BalloonTipTitle = "TELMELIX VB Theme Archive";
                             NotifyIcon1.BalloonTipText = "Theme has been saved";
@@ -121,6 +125,7 @@ namespace T3_VB.NET_Theme_Archive
                         {
                             string Theme = My.Resources.Resources.Theme_Base_1_5_4;
                             My.MyProject.Computer.FileSystem.WriteAllText(SFD.FileName, Theme, false);
+                            NotifyIcon1.Visible = true;
                             NotifyIcon1.BalloonTipIcon = ToolTipIcon.Info;
                             NotifyIcon1.BalloonTipTitle = "TELMELIX VB Theme Archive";
                             NotifyIcon1.BalloonTipText = "Theme has been saved";
@@ -176,6 +181,7 @@ namespace T3_VB.NET_Theme_Archive
                     if (SFD.ShowDialog() == DialogResult.OK)
                     {
                         My.MyProject.Computer.FileSystem.WriteAllText(SFD.FileName, RichTextBox1.Text, false);
+                        NotifyIcon1.Visible = true;
                         NotifyIcon1.BalloonTipIcon = ToolTipIcon.Info;
                         NotifyIcon1.BalloonTipTitle = "TELMELIX VB Theme Archive";
                         NotifyIcon1.BalloonTipText = "Theme has been saved";

@@ -16,6 +16,8 @@ public class FrmMainTests : IDisposable
     public FrmMainTests()
     {
         Directory.CreateDirectory(temp);
+        // Mono finds the user's desktop folder here first.
+        Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", temp);
         form.Show();
     }
 
@@ -115,19 +117,11 @@ public class FrmMainTests : IDisposable
     }
 
     [Fact]
-    public void SaveAllThemes_WritesEveryThemeIntoTheFolder()
+    public void SaveAllThemes_WritesEveryThemeOnceIntoTheDesktopFolder()
     {
-        string cwd = Environment.CurrentDirectory;
-        Environment.CurrentDirectory = temp;
-        try
-        {
-            form.MenuItem10.PerformClick();
-        }
-        finally
-        {
-            Environment.CurrentDirectory = cwd;
-        }
-        string folder = Path.Combine(temp, "C:/Documents and Settings/All Users/Desktop/Visual Basic Themes");
+        form.MenuItem10.PerformClick();
+        form.MenuItem10.PerformClick();
+        string folder = Path.Combine(temp, "Visual Basic Themes");
         Assert.Equal(166, Directory.GetFiles(folder, "*.vb").Length);
         Assert.Equal(Resources.Vibe_Lander_Theme, File.ReadAllText(Path.Combine(folder, "Vibe Lander Theme.vb")));
         Assert.Equal("All the themes were saved on your Desktop", form.NotifyIcon1.BalloonTipText);
@@ -136,19 +130,8 @@ public class FrmMainTests : IDisposable
     [Fact]
     public void SaveAllThemes_WhenTheFolderCannotBeMade_ShowsTheExceptionBoxAndNoBalloon()
     {
-        string desktop = Path.Combine(temp, "C:/Documents and Settings/All Users/Desktop");
-        Directory.CreateDirectory(desktop);
-        File.WriteAllText(Path.Combine(desktop, "Visual Basic Themes"), "");
-        string cwd = Environment.CurrentDirectory;
-        Environment.CurrentDirectory = temp;
-        try
-        {
-            Assert.Equal("Exception", Answer(form.MenuItem10.PerformClick, box => box.Close()).Text);
-        }
-        finally
-        {
-            Environment.CurrentDirectory = cwd;
-        }
+        File.WriteAllText(Path.Combine(temp, "Visual Basic Themes"), "");
+        Assert.Equal("Exception", Answer(form.MenuItem10.PerformClick, box => box.Close()).Text);
         Assert.Equal("Theme archive successfully loaded", form.NotifyIcon1.BalloonTipText);
     }
 
