@@ -213,9 +213,9 @@ namespace T3_VB.NET_Theme_Archive
                 MyProject.Computer.FileSystem.WriteAllText(Folder + @"\Zeus Theme.vb", Resources.Resources.Zeus_Theme1, false);
                 // The icon is shown again, as a click on it hides it and a hidden icon shows no
                 // balloon. The balloon icon, title and text are assigned before ShowBalloonTip,
-                // because the call shows whatever values these properties hold at that moment. The text says
-                // "Desktop", but the files are in the subfolder created above, not loose on the
-                // desktop.
+                // because the call shows whatever values these properties hold at that moment. The
+                // text says "Desktop", but the files are in the subfolder created above, not loose
+                // on the desktop.
                 NotifyIcon1.Visible = true;
                 NotifyIcon1.BalloonTipIcon = ToolTipIcon.Info;
                 NotifyIcon1.BalloonTipTitle = "TELMELIX VB Theme Archive";
