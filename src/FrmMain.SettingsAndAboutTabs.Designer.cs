@@ -15,8 +15,8 @@ namespace T3_VB.NET_Theme_Archive
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public FrmMain()
 		{
-			Load += this.Form1_Load;
-			this.Resize += this.Form1_Resize;
+			Load += this.FrmMain_Load;
+			this.Resize += this.FrmMain_Resize;
 			__ENCAddToList(this);
 			InitializeComponent();
 			var _with1 = T3_VB.NET_Theme_Archive.My.MyProject.User;

@@ -15,7 +15,7 @@ namespace T3_VB.NET_Theme_Archive
         /// tray balloon. Runs once when the form loads.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void Form1_Load(object sender, EventArgs e)
+        private void FrmMain_Load(object sender, EventArgs e)
         {
             // The editors get their context menus here rather than from the designer, so any menu
             // changes have to be made in this method.
@@ -213,7 +213,7 @@ namespace T3_VB.NET_Theme_Archive
         /// Otherwise minimising works as usual.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void Form1_Resize(object sender, EventArgs e)
+        private void FrmMain_Resize(object sender, EventArgs e)
         {
             // When the box is unchecked, nothing happens and the form stays on the taskbar.
             if (CheckBox2.Checked)
@@ -228,7 +228,7 @@ namespace T3_VB.NET_Theme_Archive
                     NotifyIcon1.Visible = true;
                     // The balloon properties are shared with the load message. They are set again
                     // here so this tip never shows the "successfully loaded" text left over from
-                    // Form1_Load.
+                    // FrmMain_Load.
                     NotifyIcon1.BalloonTipIcon = ToolTipIcon.Info;
                     NotifyIcon1.BalloonTipTitle = "TELMELIX VB Theme Archive";
                     NotifyIcon1.BalloonTipText = "TELMELIX VB Theme Archive is running in background mode";
@@ -239,7 +239,7 @@ namespace T3_VB.NET_Theme_Archive
 
         /// <summary>
         /// Shows the selected theme's source in the Code tab and its screenshot in the Themes tab.
-        /// The names match the entries that Form1_Load adds.
+        /// The names match the entries that FrmMain_Load adds.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ListBox1_SelectedIndexChanged(object sender, EventArgs e)

@@ -197,7 +197,7 @@ public class FrmMainTests : IDisposable
         Assert.True(form.NotifyIcon1.Visible);
         Assert.Equal("TELMELIX VB Theme Archive is running in background mode", form.NotifyIcon1.BalloonTipText);
 
-        // Mono raises Resize while it maps the window again, still minimised, so Form1_Resize hides
+        // Mono raises Resize while it maps the window again, still minimised, so FrmMain_Resize hides
         // it once more; the window's state and the tray icon show that the click restored it.
         typeof(NotifyIcon).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
             .Invoke(form.NotifyIcon1, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
