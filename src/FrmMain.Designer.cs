@@ -12,19 +12,7 @@ namespace T3_VB.NET_Theme_Archive
 {
 	public partial class FrmMain : Form
 	{
-		private static readonly List<WeakReference> __ENCList = new List<WeakReference>();
-
 		private IContainer components;
-
-		[DebuggerNonUserCode]
-		private static void __ENCAddToList(object value)
-		{
-			lock (__ENCList)
-			{
-				__ENCList.RemoveAll(reference => !reference.IsAlive);
-				__ENCList.Add(new WeakReference(value));
-			}
-		}
 
 		[DebuggerNonUserCode]
 		protected override void Dispose(bool disposing)

@@ -17,7 +17,6 @@ namespace T3_VB.NET_Theme_Archive
 		{
 			Load += this.FrmMain_Load;
 			this.Resize += this.FrmMain_Resize;
-			__ENCAddToList(this);
 			InitializeComponent();
 			var _with1 = T3_VB.NET_Theme_Archive.My.MyProject.User;
 			if (_with1.IsInRole(Microsoft.VisualBasic.ApplicationServices.BuiltInRole.Administrator)) {
