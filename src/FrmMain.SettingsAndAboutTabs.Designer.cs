@@ -18,8 +18,7 @@ namespace T3_VB.NET_Theme_Archive
 			Load += this.FrmMain_Load;
 			this.Resize += this.FrmMain_Resize;
 			InitializeComponent();
-			var _with1 = T3_VB.NET_Theme_Archive.My.MyProject.User;
-			if (_with1.IsInRole(Microsoft.VisualBasic.ApplicationServices.BuiltInRole.Administrator)) {
+			if (MyProject.User.IsInRole(Microsoft.VisualBasic.ApplicationServices.BuiltInRole.Administrator)) {
 				MenuItem7.Visible = false;
 				MenuItem8.Visible = false;
 			} else {
