@@ -156,10 +156,7 @@ namespace T3_VB.NET_Theme_Archive
             }
             catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex);
-                var Exception = ex;
-                Interaction.MsgBox(Exception.Message, MsgBoxStyle.Exclamation, "Exception");
-                ProjectData.ClearProjectError();
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Exclamation, "Exception");
             }
         }
 
@@ -191,10 +188,7 @@ namespace T3_VB.NET_Theme_Archive
             }
             catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex);
-                var Exception = ex;
-                Interaction.MsgBox(Exception.Message, MsgBoxStyle.Exclamation, "Exception");
-                ProjectData.ClearProjectError();
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Exclamation, "Exception");
             }
         }
     }

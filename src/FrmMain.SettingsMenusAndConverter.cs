@@ -74,12 +74,9 @@ namespace T3_VB.NET_Theme_Archive
 					RichTextBox2.Text = global::T3_VB.NET_Theme_Archive.My.Resources.Resources.TB1_5_4CSharp;
 				}
 			}
-			catch (System.Exception exception)
+			catch (System.Exception ex)
 			{
-				global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(exception);
-				System.Exception ex = exception;
 				global::Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, global::Microsoft.VisualBasic.MsgBoxStyle.Exclamation, "Exception");
-				global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
 			}
 		}
 
@@ -140,10 +137,8 @@ namespace T3_VB.NET_Theme_Archive
 			{
 				Process.Start(psi);
 			}
-			catch (System.Exception exception)
+			catch (System.Exception)
 			{
-				ProjectData.SetProjectError(exception);
-				ProjectData.ClearProjectError();
 				return;
 			}
 			Application.Exit();
@@ -156,12 +151,9 @@ namespace T3_VB.NET_Theme_Archive
 			{
 				Process.Start(Application.StartupPath + "\\Changelog.txt");
 			}
-			catch (System.Exception exception)
+			catch (System.Exception)
 			{
-				ProjectData.SetProjectError(exception);
-				System.Exception ex = exception;
 				Interaction.MsgBox("Changelog file was not found", MsgBoxStyle.Exclamation, "Missing File");
-				ProjectData.ClearProjectError();
 			}
 		}
 
@@ -172,12 +164,9 @@ namespace T3_VB.NET_Theme_Archive
 			{
 				Process.Start(Application.StartupPath + "\\Important.txt");
 			}
-			catch (System.Exception exception)
+			catch (System.Exception)
 			{
-				ProjectData.SetProjectError(exception);
-				System.Exception ex = exception;
 				Interaction.MsgBox("File was not found", MsgBoxStyle.Exclamation, "Missing File");
-				ProjectData.ClearProjectError();
 			}
 		}
 	}
