@@ -61,13 +61,13 @@ namespace T3_VB.NET_Theme_Archive
 			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			set {
-				EventHandler obj = this.CheckBox4_CheckedChanged;
+				EventHandler CheckBox4_CheckedChangedEventHandler = this.CheckBox4_CheckedChanged;
 				if (_CheckBox4 != null) {
-					_CheckBox4.CheckedChanged -= obj;
+					_CheckBox4.CheckedChanged -= CheckBox4_CheckedChangedEventHandler;
 				}
 				_CheckBox4 = value;
 				if (_CheckBox4 != null) {
-					_CheckBox4.CheckedChanged += obj;
+					_CheckBox4.CheckedChanged += CheckBox4_CheckedChangedEventHandler;
 				}
 			}
 		}
@@ -94,13 +94,13 @@ namespace T3_VB.NET_Theme_Archive
 			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			set {
-				EventHandler obj = this.CheckBox3_CheckedChanged;
+				EventHandler CheckBox3_CheckedChangedEventHandler = this.CheckBox3_CheckedChanged;
 				if (_CheckBox3 != null) {
-					_CheckBox3.CheckedChanged -= obj;
+					_CheckBox3.CheckedChanged -= CheckBox3_CheckedChangedEventHandler;
 				}
 				_CheckBox3 = value;
 				if (_CheckBox3 != null) {
-					_CheckBox3.CheckedChanged += obj;
+					_CheckBox3.CheckedChanged += CheckBox3_CheckedChangedEventHandler;
 				}
 			}
 		}
@@ -127,13 +127,13 @@ namespace T3_VB.NET_Theme_Archive
 			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			set {
-				EventHandler obj = this.CheckBox1_CheckedChanged;
+				EventHandler CheckBox1_CheckedChangedEventHandler = this.CheckBox1_CheckedChanged;
 				if (_CheckBox1 != null) {
-					_CheckBox1.CheckedChanged -= obj;
+					_CheckBox1.CheckedChanged -= CheckBox1_CheckedChangedEventHandler;
 				}
 				_CheckBox1 = value;
 				if (_CheckBox1 != null) {
-					_CheckBox1.CheckedChanged += obj;
+					_CheckBox1.CheckedChanged += CheckBox1_CheckedChangedEventHandler;
 				}
 			}
 		}
@@ -364,13 +364,13 @@ namespace T3_VB.NET_Theme_Archive
 			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			set {
-				MouseEventHandler obj = this.NotifyIcon1_MouseClick;
+				MouseEventHandler NotifyIcon1_MouseClickEventHandler = this.NotifyIcon1_MouseClick;
 				if (_NotifyIcon1 != null) {
-					_NotifyIcon1.MouseClick -= obj;
+					_NotifyIcon1.MouseClick -= NotifyIcon1_MouseClickEventHandler;
 				}
 				_NotifyIcon1 = value;
 				if (_NotifyIcon1 != null) {
-					_NotifyIcon1.MouseClick += obj;
+					_NotifyIcon1.MouseClick += NotifyIcon1_MouseClickEventHandler;
 				}
 			}
 		}
@@ -397,13 +397,13 @@ namespace T3_VB.NET_Theme_Archive
 			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			set {
-				EventHandler obj = this.MenuItem3_Click;
+				EventHandler MenuItem3_ClickEventHandler = this.MenuItem3_Click;
 				if (_MenuItem3 != null) {
-					_MenuItem3.Click -= obj;
+					_MenuItem3.Click -= MenuItem3_ClickEventHandler;
 				}
 				_MenuItem3 = value;
 				if (_MenuItem3 != null) {
-					_MenuItem3.Click += obj;
+					_MenuItem3.Click += MenuItem3_ClickEventHandler;
 				}
 			}
 		}
@@ -418,13 +418,13 @@ namespace T3_VB.NET_Theme_Archive
 			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			set {
-				EventHandler obj = this.MenuItem6_Click;
+				EventHandler MenuItem6_ClickEventHandler = this.MenuItem6_Click;
 				if (_MenuItem6 != null) {
-					_MenuItem6.Click -= obj;
+					_MenuItem6.Click -= MenuItem6_ClickEventHandler;
 				}
 				_MenuItem6 = value;
 				if (_MenuItem6 != null) {
-					_MenuItem6.Click += obj;
+					_MenuItem6.Click += MenuItem6_ClickEventHandler;
 				}
 			}
 		}
@@ -451,13 +451,13 @@ namespace T3_VB.NET_Theme_Archive
 			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			set {
-				EventHandler obj = this.MenuItem4_Click;
+				EventHandler MenuItem4_ClickEventHandler = this.MenuItem4_Click;
 				if (_MenuItem4 != null) {
-					_MenuItem4.Click -= obj;
+					_MenuItem4.Click -= MenuItem4_ClickEventHandler;
 				}
 				_MenuItem4 = value;
 				if (_MenuItem4 != null) {
-					_MenuItem4.Click += obj;
+					_MenuItem4.Click += MenuItem4_ClickEventHandler;
 				}
 			}
 		}
@@ -472,13 +472,13 @@ namespace T3_VB.NET_Theme_Archive
 			[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			set {
-				EventHandler obj = this.MenuItem5_Click;
+				EventHandler MenuItem5_ClickEventHandler = this.MenuItem5_Click;
 				if (_MenuItem5 != null) {
-					_MenuItem5.Click -= obj;
+					_MenuItem5.Click -= MenuItem5_ClickEventHandler;
 				}
 				_MenuItem5 = value;
 				if (_MenuItem5 != null) {
-					_MenuItem5.Click += obj;
+					_MenuItem5.Click += MenuItem5_ClickEventHandler;
 				}
 			}
 		}
