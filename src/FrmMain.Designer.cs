@@ -734,8 +734,7 @@ namespace T3_VB.NET_Theme_Archive
 			this.MenuItem4.Text = "Select All";
 			this.MenuItem5.Index = 1;
 			this.MenuItem5.Text = "Select All And Copy";
-			SizeF autoScaleDimensions = new SizeF(6f, 13f);
-			this.AutoScaleDimensions = autoScaleDimensions;
+			this.AutoScaleDimensions = new SizeF(6f, 13f);
 			this.AutoScaleMode = AutoScaleMode.Font;
 			this.ClientSize = new Size(576, 362);
 			base.Controls.Add(this.TableLayoutPanel1);
