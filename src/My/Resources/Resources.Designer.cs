@@ -4,7 +4,7 @@ namespace T3_VB.NET_Theme_Archive.My.Resources {
     using System.Drawing;
     using System.ComponentModel;
     
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualBasic.CompilerServices.Designer", "")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     public partial class Resources {
